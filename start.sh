@@ -9,8 +9,10 @@ runuser -u postgres -- psql -qc "CREATE ROLE physio LOGIN PASSWORD 'physio'" 2>/
 runuser -u postgres -- createdb -O physio physio 2>/dev/null || true
 PGPASSWORD=physio PGOPTIONS="-c client_min_messages=warning" psql -qh 127.0.0.1 -U physio physio -f src/App_Data/schema.sql
 url=http://127.0.0.1:8080/AppointmentDetails.aspx
-pgrep -f fastcgi-mono-server4 >/dev/null ||
+listening() { (: </dev/tcp/127.0.0.1/$1) 2>/dev/null; }
+if ! listening 9000; then
     PATH=$PWD/stubs:$PATH setsid fastcgi-mono-server4 /applications=/:$PWD/src /socket=tcp:127.0.0.1:9000 >/tmp/physio-fastcgi.log 2>&1 </dev/null &
-pgrep -x nginx >/dev/null || nginx -p "$PWD" -c nginx.conf
+fi
+listening 8080 || nginx -p "$PWD" -c nginx.conf
 for i in $(seq 60); do curl -sf $url >/dev/null && echo "Serving $url" && exit 0; sleep 2; done
 echo "The page does not answer; see /tmp/physio-fastcgi.log" >&2; exit 1
